@@ -1,0 +1,1 @@
+<%@ Application Inherits="TelerikMvcApplication12.MvcApplication" %>
